@@ -32,7 +32,7 @@ namespace CaltaVio
         /// property objects.
         /// </summary>
         private static ISRS_AntiPiracyEx _timerThreadAntiPiracy; //Used by the session timer
-        private static SRSGlobal _timerThreadGlobal = null; //Used by the session timer
+        private static SRSDSPProxyLib.SRSGlobal _timerThreadGlobal = null; //Used by the session timer
         #region Singleton
         private static ISRS_AntiPiracyEx gsm_Object = null;
         private static readonly object padlock = new object();
@@ -125,7 +125,7 @@ namespace CaltaVio
 
             if (_timerThreadGlobal == null)
             {
-                _timerThreadGlobal = (SRSGlobal)new SRSGlobalClass();
+                _timerThreadGlobal = (SRSDSPProxyLib.SRSGlobal)new SRSGlobalClass();
             }
 
             // An active product of 0 means none is licensed. The bBypassed flag keeps SetBypass

@@ -8,12 +8,17 @@ namespace CaltaVio
     /// <summary>
     /// Interface for serving Silverlight cross-domain policy
     /// </summary>
+    [ServiceContract]
     public interface IHandlePolicy
     {
         /// <summary>
         /// Return the Silverlight client access policy
+        /// Serves the policy file at a fixed URI with GET, so cross-domain clients can load it
+        /// before calling other services.
         /// </summary>
         /// <returns>An XElement containing the policy</returns>
+        [OperationContract]
+        [WebInvoke(UriTemplate = "clientaccesspolicy.xml", Method = "GET", BodyStyle = WebMessageBodyStyle.Bare)]
         XElement ReturnPolicy();
     }
 

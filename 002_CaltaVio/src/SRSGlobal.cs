@@ -151,7 +151,8 @@ namespace CaltaVio
 
         public void GetMasterVolumeLevel(out int VolumeLevel)
         {
-            m_SRSGlobal.GetVolumeLevel(out VolumeLevel);
+            VolumeLevel = 0;
+            m_SRSGlobal.GetVolumeLevel(ref VolumeLevel);
         }
 
         public void GetPeakMeter(out int[] meterLevel)
