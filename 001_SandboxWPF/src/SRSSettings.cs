@@ -35,7 +35,10 @@ namespace SandboxWPF
             eSRSOutputMode_Speakers = 0x00000800,
             eSRSTruBassSpeakerSize = 0x00001000,
             eSRSSpeakerConfig = 0x00002000,
-            eSRSBypass = 0x00004000
+            eSRSBypass = 0x00004000,
+            // The Bypass output is keyed by the same value the controller sets at power-off.
+            eSRSOutputMode_Bypass = eSRSBypass,
+            eSRSInvalid = eUnknown
         }
 
         protected SRSSettings()
