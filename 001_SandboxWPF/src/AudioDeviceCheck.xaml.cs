@@ -2,7 +2,6 @@ namespace SandboxWPF
 {
     using System.Windows;
     using System.Windows.Controls;
-    using SRS.UI.Service;
     using System.Windows.Controls.Primitives;
 
     public partial class AudioDeviceCheck : Window

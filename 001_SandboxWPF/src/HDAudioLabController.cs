@@ -69,7 +69,7 @@ namespace SandboxWPF
         /// COM object that the timers read the peak-meter channels and the current volume level
         /// from.
         /// </summary>
-        private SRSGlobal m_meterGlobalObj = new SRSGlobalClass ();
+        private SRSDSPProxyLib.SRSGlobal m_meterGlobalObj = new SRSGlobalClass ();
         /// <summary>
         /// Output mode in effect before power-off, so power-on and closing can restore it; 0 means
         /// no mode has been recorded yet, and power-on then leaves the output unchanged.
@@ -80,8 +80,6 @@ namespace SandboxWPF
         /// it and skip their model calls when it is set.
         /// </summary>
         protected bool bDisplayingLicensing = false;
-
-        protected PeakMeterThread m_PeakMeterThread;
 
         public event HDAudioLabControlerBase.AuthorizationEvent event_AuthorizationComplete;
 

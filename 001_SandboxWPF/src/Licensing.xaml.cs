@@ -16,6 +16,7 @@ using System.Diagnostics;
 using SRSDSPProxyLib;
 
 using SandboxWPF.AudioLabService;
+using AP_Status = SRSDSPProxyLib.AP_Status;
 
 
 namespace SandboxWPF

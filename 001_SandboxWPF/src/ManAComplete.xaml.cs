@@ -7,6 +7,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using Microsoft.Win32;
+using UI;
 
 namespace SandboxWPF
 {

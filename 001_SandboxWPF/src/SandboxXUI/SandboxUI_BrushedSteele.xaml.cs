@@ -17,6 +17,7 @@ using System.Windows.Input;
 using System.Windows.Media.Animation;
 using System.Windows.Navigation;
 using SandboxWPF;
+using AudioLabService = SandboxWPF.AudioLabService;
 using System.Windows.Resources;
 
 using System.Windows.Threading;
