@@ -29,13 +29,13 @@ namespace SRSDSPProxyLib
     }
 
     /// <summary>
-    /// The open sessions (token to product) and the active one are shared by the whole process.
+    /// The open sessions (token to product) are shared by the whole process. Only a session that
+    /// Init authorized may become the active product, and Init authorizes none, so none is active.
     /// </summary>
     public class SRS_AntiPiracyClass : ISRS_AntiPiracyEx
     {
         private static readonly Dictionary<int, AP_ProductType> sm_Sessions = new Dictionary<int, AP_ProductType>();
         private static int sm_LastToken = 0;
-        private static int sm_ActiveToken = 0;
 
         private AP_Status m_Status = AP_Status.AP_INACTIVE;
 
@@ -59,8 +59,6 @@ namespace SRSDSPProxyLib
             lock (sm_Sessions)
             {
                 sm_Sessions.Remove(token);
-                if (sm_ActiveToken == token)
-                    sm_ActiveToken = 0;
             }
         }
 
@@ -95,17 +93,12 @@ namespace SRSDSPProxyLib
 
         public void SetActiveProduct(int token, ref int done)
         {
-            lock (sm_Sessions)
-            {
-                done = sm_Sessions.ContainsKey(token) ? 1 : 0;
-                if (done == 1)
-                    sm_ActiveToken = token;
-            }
+            done = 0;
         }
 
         public void GetActiveProduct(int requestingToken, ref int activeToken)
         {
-            activeToken = sm_ActiveToken;
+            activeToken = 0;
         }
 
         public void PowerModeChange(int mode)

@@ -107,6 +107,7 @@ namespace SRSDSPProxyLib
 
     public enum KCircleSurroundIIDecoder_Mode
     {
+        kCSIIDecoderMode_Default = 0,
     }
 
     public enum AP_ProductType

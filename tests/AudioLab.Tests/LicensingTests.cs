@@ -37,14 +37,13 @@ namespace AudioLab.Tests
         }
 
         [Fact]
-        public void SessionOpensBecomesActiveAndCloses()
+        public void RefusedSessionIsNotActiveAndCloses()
         {
             int token, days;
             m_Licensing.AuthorizeProduct(AP_ProductType.kAP_HDAL, out token, out days);
             Assert.True(m_Licensing.IsProductRunning(AP_ProductType.kAP_HDAL));
-            Assert.False(m_Licensing.SetActiveProduct(token + 1000));
-            Assert.True(m_Licensing.SetActiveProduct(token));
-            Assert.Equal(token, m_Licensing.GetActiveProduct(token));
+            Assert.False(m_Licensing.SetActiveProduct(token));
+            Assert.Equal(0, m_Licensing.GetActiveProduct(token));
 
             HostFixture.Channel<IWOWHD>("WOWHD").SetWOWEnable(601, true);
             m_Licensing.CloseSession(token);
@@ -53,7 +52,6 @@ namespace AudioLab.Tests
             {
                 Assert.Null(service.GetField("gsm_Object", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
             }
-            Assert.Equal(0, m_Licensing.GetActiveProduct(token));
         }
 
         [Fact]

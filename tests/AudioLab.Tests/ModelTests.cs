@@ -221,18 +221,18 @@ namespace AudioLab.Tests
             int session = OpenSession();
             model.SetAuthorization(session);
             model.SetActiveApp();
-            Assert.Equal(session, m_Licensing.GetActiveProduct(session));
+            Assert.Equal(0, m_Licensing.GetActiveProduct(session));
 
-            int other = OpenSession();
-            m_Licensing.SetActiveProduct(other);
-            model.CheckActiveAppState();
+            // The service's answer replaces the last active token the model saw.
             FieldInfo activeAppToken = typeof(HDAudioLabModel).GetField("activeAppToken", BindingFlags.NonPublic | BindingFlags.Instance);
+            activeAppToken.SetValue(model, session);
+            model.CheckActiveAppState();
             Stopwatch waited = Stopwatch.StartNew();
-            while ((int)activeAppToken.GetValue(model) != other && waited.ElapsedMilliseconds < 10000)
+            while ((int)activeAppToken.GetValue(model) != 0 && waited.ElapsedMilliseconds < 10000)
             {
                 Thread.Sleep(50);
             }
-            Assert.Equal(other, activeAppToken.GetValue(model));
+            Assert.Equal(0, activeAppToken.GetValue(model));
         }
 
         [Fact]
@@ -254,12 +254,10 @@ namespace AudioLab.Tests
         {
             int token, days;
             Assert.Equal(AP_Status.kAPS_Unauthorized, m_Licensing.AuthorizeProduct(out token, out days, AP_ProductType.kAP_HDAL));
-            Assert.True(m_Licensing.SetActiveProduct(token));
-
-            m_Licensing.CloseSession(token);
-
             Assert.False(m_Licensing.SetActiveProduct(token));
             Assert.Equal(0, m_Licensing.GetActiveProduct(token));
+
+            m_Licensing.CloseSession(token);
         }
     }
 }

@@ -125,6 +125,7 @@ namespace AudioLab.Tests
             csii.SetFocusFrontLevel(302, 55);
             csii.SetTruBassLevel(301, 65);
             csii.SetTruBassSpeakerSize(301, KSTruBassSize.kKS_SpeakerLFResponse60Hz);
+            csii.SetDecoderMode(301, KCircleSurroundIIDecoder_Mode.kCSIIDecoderMode_Default);
 
             bool enabled;
             csii.GetDecoderEnable(301, out enabled);
@@ -132,6 +133,10 @@ namespace AudioLab.Tests
             csii.GetFocusFrontLevel(301, out focus);
             Assert.True(enabled);
             Assert.Equal(45, focus);
+            KCircleSurroundIIDecoder_Mode mode;
+            csii.GetDecoderMode(301, out mode);
+            Assert.Equal(KCircleSurroundIIDecoder_Mode.kCSIIDecoderMode_Default, mode);
+            Assert.Equal(mode, DriverTable.Read("SRSCircleSurroundClass", 301, "DecoderMode"));
             Assert.Equal(65, DriverTable.Read("SRSCircleSurroundClass", 301, "TruBassLevel"));
             Assert.Equal(KSTruBassSize.kKS_SpeakerLFResponse60Hz, DriverTable.Read("SRSCircleSurroundClass", 301, "TruBassSpeakerSize"));
         }
