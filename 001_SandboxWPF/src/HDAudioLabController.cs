@@ -244,14 +244,14 @@ namespace SandboxWPF
         }
 
         /// <summary>
-        /// Reads the system volume from the COM object every 250 ms and moves the slider to match,
-        /// so volume changes made outside the app show in the UI.
+        /// Reads the system volume from the COM object every 250 ms and moves the slider to match
+        /// on the UI thread, so volume changes made outside the app show in the UI.
         /// </summary>
         void m_VolumeTimer_Elapsed (object sender, ElapsedEventArgs e)
         {
             int Level = 0;
             m_meterGlobalObj.GetVolumeLevel (ref Level);
-            m_view.SetVolumeSliderPosition (Level);
+            Application.Current.Dispatcher.Invoke (new Action<int> (m_view.SetVolumeSliderPosition), Level);
         }
 
         /// <summary>
@@ -592,7 +592,7 @@ namespace SandboxWPF
 
             RegistryKey currentUser = Registry.CurrentUser;
             RegistryKey softwareKey = currentUser.OpenSubKey ("Software", true);
-            RegistryKey srsLabsKey = softwareKey.OpenSubKey ("SRS Labs", true);
+            RegistryKey srsLabsKey = softwareKey.OpenSubKey ("PrilaLio", true);
             RegistryKey audioLabKey = srsLabsKey.OpenSubKey ("SRS HD Audio Lab", true);
 
             if (audioLabKey != null)
@@ -620,9 +620,9 @@ namespace SandboxWPF
         /// <returns></returns>
         public bool DisplayLicensingIfNecessary (Window parentWindow)
         {
-            // The dialogs are shown only when the model reports an Authorized result; for every
-            // other result this method returns true without showing anything.
-            if (m_model.GetAuthorizationResult () == AudioLabService.AP_Status.kAPS_Authorized)
+            // The dialogs are shown only when the model reports a result other than Authorized;
+            // for an Authorized result this method returns true without showing anything.
+            if (m_model.GetAuthorizationResult () != AudioLabService.AP_Status.kAPS_Authorized)
             {
                 // With manual activation set, the Licensing dialog is shown with the current
                 // token, remaining trial days and the IsRealNetworkInstall flag; otherwise the

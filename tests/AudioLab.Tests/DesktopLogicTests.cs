@@ -1,4 +1,8 @@
+using System.Collections;
 using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Resources;
 using System.Threading;
 using SandboxWPF;
 using SRSDSPProxyLib;
@@ -8,8 +12,8 @@ using Xunit;
 namespace AudioLab.Tests
 {
     /// <summary>
-    /// The desktop app's logic that runs without WPF: the culture the localized pages show, and
-    /// manual activation behind the refusing licence stand-in.
+    /// The desktop app's logic that runs without WPF: the culture the localized pages show,
+    /// manual activation behind the refusing licence stand-in, and where its pages are stored.
     /// </summary>
     public class DesktopLogicTests
     {
@@ -49,6 +53,18 @@ namespace AudioLab.Tests
             Assert.Equal(AP_Status.AP_INVALID_CERTIFICATE, activation.ManualActivation("RESPONSE-CODE", out token));
             Assert.Equal(0, token);
             Assert.False(Activation.Instance.manualActivation("RESPONSE-CODE", out token));
+        }
+
+        [Fact]
+        public void PagesAreStoredWhereAppsStartupUriResolves()
+        {
+            using (Stream stream = typeof(HDAudioLabModel).Assembly.GetManifestResourceStream("HDAL.g.resources"))
+            using (ResourceReader reader = new ResourceReader(stream))
+            {
+                string[] names = reader.Cast<DictionaryEntry>().Select(entry => (string)entry.Key).ToArray();
+                Assert.Contains("window1.baml", names);
+                Assert.Contains("sandboxxui/sandboxui_brushedsteele.baml", names);
+            }
         }
     }
 }

@@ -287,9 +287,10 @@ namespace SandboxXUI
         public int LangId()
         {
             // Tries an exact match of the full UI culture name first, then the part before the
-            // first '-' against langcode, and returns 0 if neither matches. For example, "de-DE"
-            // stops at index 1. "de-AT" misses every CultureCode entry, but its prefix "de"
-            // matches langcode[1], so it also returns 1. "ko-KR" matches nothing and returns 0.
+            // first '-' against langcode, and returns the en-US entry if neither matches. For
+            // example, "de-DE" stops at index 1. "de-AT" misses every CultureCode entry, but its
+            // prefix "de" matches langcode[1], so it also returns 1. "ko-KR" matches nothing and
+            // returns 5, the en-US entry.
             int i = 0;
             for (i = 0; i < CultureCode.Length; i++)
             {
@@ -319,9 +320,9 @@ namespace SandboxXUI
                     }
                 }
                 // A miss leaves i equal to langcode.Length, which is outside the language-only
-                // range, so it is set back to 0.
+                // range, so it is set to the en-US entry.
                 if (i >= langcode.Length)
-                     i = 0; // nothing found - j = 0=english
+                     i = Array.IndexOf(CultureCode, "en-US"); // nothing found - english
             }
             return i;
         }
@@ -339,8 +340,9 @@ namespace SandboxXUI
 
         void m_controller_event_AuthorizationComplete(object sender, AudioLabService.AP_Status status)
         {
-            // Multiple instances and no device clear the flag, NoService leaves it unchanged, and
-            // every other status sets it.
+            // Multiple instances and no device clear the flag, NoService and Unauthorized leave it
+            // unchanged (a licence dialog sets it once a licence succeeds), and every other status
+            // sets it.
             if (status == AudioLabService.AP_Status.kAPS_MultipleInstances)
             {
                 //Another instance of the HDAudioLab is running
@@ -352,6 +354,7 @@ namespace SandboxXUI
                 bInitialized = false;
             }
             else if ((status != AudioLabService.AP_Status.kAPS_MultipleInstances) &&
+                     (status != AudioLabService.AP_Status.kAPS_Unauthorized) &&
                      (status != AudioLabService.AP_Status.kAPS_NoService))
             {
                 bInitialized = true;
