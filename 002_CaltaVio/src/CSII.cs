@@ -14,8 +14,8 @@ namespace CaltaVio
                 
         public CSII()
         {
-            // Subscribes this instance to driver-release requests. Each construction adds another
-            // handler to the shared controller, and every handler clears the same static object.
+            // Subscribes the class to driver-release requests. The handler is static and is
+            // subscribed once, however many instances the host constructs.
             SetController(ReleaseController.GetSingleton());
         }
 
@@ -30,14 +30,18 @@ namespace CaltaVio
         {
             get
             {
-                if (gsm_Object != null)
+                // Read once, so a release on another request between the check and the return
+                // can't hand back null.
+                SRSCircleSurround circleSurround = gsm_Object;
+                if (circleSurround != null)
                 {
-                    return gsm_Object;
+                    return circleSurround;
                 }
                 else
                 {
-                    gsm_Object = new SRSCircleSurroundClass();
-                    return gsm_Object;
+                    circleSurround = new SRSCircleSurroundClass();
+                    gsm_Object = circleSurround;
+                    return circleSurround;
                 }
             }
         }
@@ -47,10 +51,11 @@ namespace CaltaVio
 
         public void SetController(DriverReleaseEvents controllerInterface)
         {
-            controllerInterface.event_NeedsDriverRelease += this.controllerInterface_event_NeedsDriverRelease;
+            controllerInterface.event_NeedsDriverRelease -= controllerInterface_event_NeedsDriverRelease;
+            controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
         }
 
-        void controllerInterface_event_NeedsDriverRelease()
+        static void controllerInterface_event_NeedsDriverRelease()
         {
             // Dropping the reference lets the COM object be released, so driver handles can close.
             // The object is recreated on the next call.
@@ -81,9 +86,7 @@ namespace CaltaVio
         public void GetDecoderBypass(int AudioSession, out bool bEnabledBypass)
         {
             int b = 0;
-            // This reads the decoder enable flag, not the bypass flag, so the returned value
-            // mirrors GetDecoderEnable.
-            sm_CSIIInterface.GetDecoderEnable(AudioSession, ref b);
+            sm_CSIIInterface.GetDecoderBypass(AudioSession, ref b);
             bEnabledBypass = b == 1 ? true : false;
         }
 

@@ -26,14 +26,18 @@ namespace CaltaVio
         {
             get
             {
-                if (gsm_Object != null)
+                // Read once, so a release on another request between the check and the return
+                // can't hand back null.
+                SRSCSHeadphone headphone = gsm_Object;
+                if (headphone != null)
                 {
-                    return gsm_Object;
+                    return headphone;
                 }
                 else
                 {
-                    gsm_Object = new SRSCSHeadphoneClass();
-                    return gsm_Object;
+                    headphone = new SRSCSHeadphoneClass();
+                    gsm_Object = headphone;
+                    return headphone;
                 }
             }
         }
@@ -51,10 +55,11 @@ namespace CaltaVio
 
         public void SetController(DriverReleaseEvents controllerInterface)
         {
-            controllerInterface.event_NeedsDriverRelease += this.controllerInterface_event_NeedsDriverRelease;
+            controllerInterface.event_NeedsDriverRelease -= controllerInterface_event_NeedsDriverRelease;
+            controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
         }
 
-        void controllerInterface_event_NeedsDriverRelease()
+        static void controllerInterface_event_NeedsDriverRelease()
         {
             // Clears only the headphone object; the surround and licensing objects are cleared by
             // their own handlers.

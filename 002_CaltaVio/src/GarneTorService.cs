@@ -40,9 +40,12 @@ namespace CaltaVio
         {
             get
             {
-                if (gsm_Object != null)
+                // Read once, so a release on another request between the check and the return
+                // can't hand back null.
+                ISRS_AntiPiracyEx antiPiracy = gsm_Object;
+                if (antiPiracy != null)
                 {
-                    return gsm_Object;
+                    return antiPiracy;
                 }
                 if (m_ap == null)
                 {
@@ -50,8 +53,9 @@ namespace CaltaVio
                     // never reset by driver release.
                     m_ap = new AntiPiracyInitClass();
                 }
-                gsm_Object = new SRS_AntiPiracyClass();
-                return gsm_Object;
+                antiPiracy = new SRS_AntiPiracyClass();
+                gsm_Object = antiPiracy;
+                return antiPiracy;
             }
         }
         #endregion Singleton
@@ -236,10 +240,11 @@ namespace CaltaVio
             // The last constructed instance sets the static controller used by RemoveSession and
             // ReleaseDriverHandles.
             sm_ReleaseController = controllerInterface;
-            controllerInterface.event_NeedsDriverRelease += this.controllerInterface_event_NeedsDriverRelease;
+            controllerInterface.event_NeedsDriverRelease -= controllerInterface_event_NeedsDriverRelease;
+            controllerInterface.event_NeedsDriverRelease += controllerInterface_event_NeedsDriverRelease;
         }
 
-        void controllerInterface_event_NeedsDriverRelease()
+        static void controllerInterface_event_NeedsDriverRelease()
         {
             gsm_Object = null;
         }

@@ -4,8 +4,8 @@ using SRSDSPProxyLib;
 namespace CaltaVio
 {
     /// <summary>
-    /// Each WCF instance registers its release handler with the shared controller, so all instances
-    /// clear the same static driver objects.
+    /// The class registers its release handler with the shared controller once, and the handler
+    /// clears the static driver objects that all instances share.
     /// </summary>
     public class SRSGlobal : ISRSGlobal, DriverReleaseController
     {
@@ -25,32 +25,38 @@ namespace CaltaVio
             // object.
             get
             {
-                if (gsm_Object != null)
-                    return gsm_Object;
+                // Read once, so a release on another request between the check and the return
+                // can't hand back null.
+                SRSDSPProxyLib.SRSGlobal global = gsm_Object;
+                if (global != null)
+                    return global;
                 //
                 // Not instantiated yet. Create one.
                 //
-                gsm_Object = new SRSDSPProxyLib.SRSGlobalClass();
-                return gsm_Object;
+                global = new SRSDSPProxyLib.SRSGlobalClass();
+                gsm_Object = global;
+                return global;
             }
         }
         private static SRSDSPProxyLib.AudioConfiguration m_AudioConfig
         {
             get
             {
-                if (gsm_Object2 != null)
-                    return gsm_Object2;
+                SRSDSPProxyLib.AudioConfiguration audioConfig = gsm_Object2;
+                if (audioConfig != null)
+                    return audioConfig;
                 //
                 // Not instantiated yet. Create one.
                 //
-                gsm_Object2 = new SRSDSPProxyLib.AudioConfigurationClass();
-                return gsm_Object2;
+                audioConfig = new SRSDSPProxyLib.AudioConfigurationClass();
+                gsm_Object2 = audioConfig;
+                return audioConfig;
             }
         }
 
         /// <summary>
-        /// Every construction adds another handler to the singleton's event; the handler only nulls
-        /// the statics, so repeated calls are harmless.
+        /// Every construction subscribes the static handler again, which first removes the one it
+        /// subscribed before, so the singleton's event holds it once.
         /// </summary>
         public SRSGlobal()
         {
@@ -59,6 +65,7 @@ namespace CaltaVio
 
         public void SetController(DriverReleaseEvents controllerInterface)
         {
+            controllerInterface.event_NeedsDriverRelease -= new ReleaseControllerEvents.ReleaseEvent(controllerInterface_event_NeedsDriverRelease);
             controllerInterface.event_NeedsDriverRelease += new ReleaseControllerEvents.ReleaseEvent(controllerInterface_event_NeedsDriverRelease);
         }
 
@@ -66,7 +73,7 @@ namespace CaltaVio
         /// Drops the cached COM references; the next property access creates fresh objects. The old
         /// objects are not explicitly released here.
         /// </summary>
-        void controllerInterface_event_NeedsDriverRelease()
+        static void controllerInterface_event_NeedsDriverRelease()
         {
             gsm_Object = null;
             gsm_Object2 = null;

@@ -36,28 +36,33 @@ namespace CaltaVio
         {
             get
             {
-                if (gsm_Object != null)
-                    return gsm_Object;
+                // Read once, so a release on another request between the check and the return
+                // can't hand back null.
+                ISRSTruSurround truSurround = gsm_Object;
+                if (truSurround != null)
+                    return truSurround;
 
                 // 
                 // Not instantiated yet. Create one.
                 //
-                gsm_Object = new SRSTruSurroundClass();
+                truSurround = new SRSTruSurroundClass();
+                gsm_Object = truSurround;
 
-                return gsm_Object;
+                return truSurround;
             }
         }
 
 
         public void SetController(DriverReleaseEvents controllerInterface)
         {
+            controllerInterface.event_NeedsDriverRelease -= new ReleaseControllerEvents.ReleaseEvent(controllerInterface_event_NeedsDriverRelease);
             controllerInterface.event_NeedsDriverRelease += new ReleaseControllerEvents.ReleaseEvent(controllerInterface_event_NeedsDriverRelease);
         }
 
         /// <summary>
         /// Nulling the cache makes the next call create a new SRSTruSurroundClass.
         /// </summary>
-        void controllerInterface_event_NeedsDriverRelease()
+        static void controllerInterface_event_NeedsDriverRelease()
         {
             gsm_Object = null;
         }

@@ -19,25 +19,30 @@ namespace CaltaVio
         {
             get
             {
-                if (gsm_Object != null)
-                    return gsm_Object;
+                // Read once, so a release on another request between the check and the return
+                // can't hand back null.
+                SRSWOW wow = gsm_Object;
+                if (wow != null)
+                    return wow;
                 //
                 // Not instantiated yet. Create one.
                 //
-                gsm_Object = new SRSWOWClass();
-                return gsm_Object;
+                wow = new SRSWOWClass();
+                gsm_Object = wow;
+                return wow;
             }
         }
 
         public void SetController(DriverReleaseEvents controllerInterface)
         {
+            controllerInterface.event_NeedsDriverRelease -= new ReleaseControllerEvents.ReleaseEvent(controllerInterface_event_NeedsDriverRelease);
             controllerInterface.event_NeedsDriverRelease += new ReleaseControllerEvents.ReleaseEvent(controllerInterface_event_NeedsDriverRelease);
         }
 
         /// <summary>
         /// Clears the cached WOW object; the next access builds a new SRSWOWClass.
         /// </summary>
-        void controllerInterface_event_NeedsDriverRelease()
+        static void controllerInterface_event_NeedsDriverRelease()
         {
             gsm_Object = null;
         }

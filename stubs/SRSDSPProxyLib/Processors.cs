@@ -128,6 +128,7 @@ namespace SRSDSPProxyLib
         void SetDecoderEnable(int session, int enable);
         void GetDecoderEnable(int session, ref int enable);
         void SetDecoderBypass(int session, int enable);
+        void GetDecoderBypass(int session, ref int enable);
         void SetDialogClarityEnable(int session, int enable);
         void GetDialogClarityEnable(int session, ref int enable);
         void SetDialogClarityLevel(int session, int level);
@@ -167,6 +168,7 @@ namespace SRSDSPProxyLib
         public void SetDecoderEnable(int session, int enable) { Set(session, enable); }
         public void GetDecoderEnable(int session, ref int enable) { enable = Get<int>(session); }
         public void SetDecoderBypass(int session, int enable) { Set(session, enable); }
+        public void GetDecoderBypass(int session, ref int enable) { enable = Get<int>(session); }
         public void SetDialogClarityEnable(int session, int enable) { Set(session, enable); }
         public void GetDialogClarityEnable(int session, ref int enable) { enable = Get<int>(session); }
         public void SetDialogClarityLevel(int session, int level) { Set(session, level); }

@@ -17,9 +17,12 @@ namespace AudioLab.Tests
     {
         public HostFixture()
         {
-            // The desktop app and the host share this process, and so its thread pool, which
-            // the app's asynchronous calls and the host's answers would otherwise wait on.
-            ThreadPool.SetMinThreads(64, 64);
+            // The desktop app and the host share this process, and so its thread pool. Under Mono
+            // each of the app's asynchronous calls holds pool threads until the host answers, so
+            // the pool starts every thread it may have at once rather than adding them slowly.
+            int workers, ports;
+            ThreadPool.GetMaxThreads(out workers, out ports);
+            ThreadPool.SetMinThreads(workers, ports);
             RegisterClientContracts();
             new SRSHDAudioService().Open();
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using CaltaVio;
@@ -52,6 +53,12 @@ namespace AudioLab.Tests
             {
                 Assert.Null(service.GetField("gsm_Object", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
             }
+            // Each service class answers a release once, however many instances the host built
+            // (on .NET, one for each call).
+            new WOWHD();
+            new WOWHD();
+            Delegate release = (Delegate)typeof(ReleaseController).GetField("ev_NeedsDriverRelease", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ReleaseController.GetSingleton());
+            Assert.Equal(release.GetInvocationList().Length, release.GetInvocationList().Select(handler => handler.Method).Distinct().Count());
         }
 
         [Fact]

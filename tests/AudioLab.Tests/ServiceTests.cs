@@ -121,6 +121,7 @@ namespace AudioLab.Tests
         {
             ICSII csii = HostFixture.Channel<ICSII>("CSII");
             csii.SetDecoderEnable(301, true);
+            csii.SetDecoderBypass(301, false);
             csii.SetFocusFrontLevel(301, 45);
             csii.SetFocusFrontLevel(302, 55);
             csii.SetTruBassLevel(301, 65);
@@ -129,6 +130,9 @@ namespace AudioLab.Tests
 
             bool enabled;
             csii.GetDecoderEnable(301, out enabled);
+            bool bypassed;
+            csii.GetDecoderBypass(301, out bypassed);
+            Assert.False(bypassed);
             int focus;
             csii.GetFocusFrontLevel(301, out focus);
             Assert.True(enabled);
