@@ -311,13 +311,14 @@ namespace SandboxWPF
         }
 
         /// <summary>
-        /// Stops the meter and volume timers and closes the model session as the main window
-        /// closes. Preferences are saved separately by OnClosing.
+        /// Stops the meter, volume and active-app timers and closes the model session as the main
+        /// window closes. Preferences are saved separately by OnClosing.
         /// </summary>
         void ParentWindow_Closing (object sender, CancelEventArgs e)
         {
             m_Timer.Stop ();
             m_VolumeTimer.Stop ();
+            m_ActiveAppTimer.Stop ();
             m_model.CloseSession ();
         }
 

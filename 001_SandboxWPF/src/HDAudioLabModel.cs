@@ -464,8 +464,7 @@ namespace SandboxWPF {
             StringReader strReader = new StringReader(XMLData);
             
             // A missing or non-numeric Count, or malformed markup, throws out of this method.
-            // LoadRegistryPreferences catches the exception and, if it happens before the load is
-            // marked done, falls back to the default presets.
+            // LoadRegistryPreferences catches the exception and falls back to the default presets.
             XmlReader xmlReader = XmlReader.Create(strReader);
 
             //Move to the start of the document (HDALConfigurationMatrix)
@@ -630,6 +629,9 @@ namespace SandboxWPF {
                         catch (Exception)
                         { 
                             //Caught an exception whilst trying to load, uninitialized .NET settings
+                            // The matrix is read last, so it is not loaded here; the built-in
+                            // presets stand in for it.
+                            m_ConfigurationMatrix = CreateDefaultConfigurationMatrix();
                         }
                     }
 
@@ -798,9 +800,10 @@ namespace SandboxWPF {
             // is still updated.
             if(HDACS != null)
             {
-                // preference_DefaultAudioDevice must be non-null here, because
-                // RegistryKey.SetValue rejects a null value.
-                HDACS.SetValue("defaultAudioDevice", preference_DefaultAudioDevice);
+                // preference_DefaultAudioDevice is null after a first run that found no device,
+                // and RegistryKey.SetValue rejects a null value, so it is written only when set.
+                if (preference_DefaultAudioDevice != null)
+                    HDACS.SetValue("defaultAudioDevice", preference_DefaultAudioDevice);
                 HDACS.SetValue("ShowStartupAnimation", preference_PlayStartupAnimation.ToString());
                 HDACS.SetValue("PlayAnimationSounds", preference_PlayAnimationSounds.ToString());
                 // Passed as a bool, so the registry stores the text True or False, which matches
@@ -1503,12 +1506,13 @@ namespace SandboxWPF {
             {
                 // Starts the licensing request and returns at once. The result arrives in
                 // m_DriverAuthorization_AuthorizeProductCompleted, which the constructor hooks up.
-                // An exception from starting the call is swallowed, and no completion event
-                // follows it.
+                // An exception from starting the call is handed to the completion handler as
+                // the call's error, so it retries and, at the end, reports kAPS_NoService.
                 m_DriverAuthorization.AuthorizeProductAsync(AP_ProductType.kAP_HDAL);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                m_DriverAuthorization_AuthorizeProductCompleted(this, new AuthorizeProductCompletedEventArgs(null, ex, false, null));
             }
         }
 
@@ -1791,7 +1795,7 @@ namespace SandboxWPF {
                         break;
 
                     case 10:
-                        if (vs.Revision.ToString() == "2222A")
+                        if (vs.Build == 2222)
                             operatingSystem = OSVersion.Win98SE;
                         else
                             operatingSystem = OSVersion.Win98;

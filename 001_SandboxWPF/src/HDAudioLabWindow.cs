@@ -106,8 +106,8 @@ public partial class HDAudioLabWindow : Window, IHDAudioLabWindow
         m_notifyIcon.Text = strBalloonTipTitle;
 
         Assembly _assembly = Assembly.GetExecutingAssembly();
-        Stream _imageStream = _assembly.GetManifestResourceStream("SandboxWPF.TrayIcon.ico");
-        m_notifyIcon.Icon = new System.Drawing.Icon(_imageStream);
+        using (Stream _imageStream = _assembly.GetManifestResourceStream("SandboxWPF.TrayIcon.ico"))
+            m_notifyIcon.Icon = new System.Drawing.Icon(_imageStream);
 
             m_notifyIcon.Click += new System.EventHandler(m_notifyIcon_Click); 
 

@@ -62,10 +62,14 @@ namespace AudioLab.Tests
             return model;
         }
 
+        /// <summary>
+        /// The app's calls are asynchronous, and a burst of them can take seconds to reach the
+        /// driver under Mono.
+        /// </summary>
         private static void Eventually(object expected, string driverObject, int session, string member)
         {
             Stopwatch waited = Stopwatch.StartNew();
-            while (!Equals(expected, DriverTable.Read(driverObject, session, member)) && waited.ElapsedMilliseconds < 10000)
+            while (!Equals(expected, DriverTable.Read(driverObject, session, member)) && waited.ElapsedMilliseconds < 30000)
             {
                 Thread.Sleep(50);
             }
@@ -105,6 +109,18 @@ namespace AudioLab.Tests
             Assert.Equal(Mask.eSRSOutputMode_Speakers, later.GetOutputMode());
             Assert.Equal(SpeakerConfig.eSpeaker_5_1, later.preference_SpeakerConfig);
             Assert.Equal(42, Level(later, Mask.eSRSFocusLevel));
+        }
+
+        [Fact]
+        public void FirstRunWithoutADeviceStillSavesThePreferences()
+        {
+            HDAudioLabModel model = new HDAudioLabModel();
+            Assert.Null(model.preference_DefaultAudioDevice);
+            model.SetInputMode(Mask.eSRSMode_Game);
+            model.SaveRegistryPreferences();
+
+            RegistryKey stored = Registry.CurrentUser.OpenSubKey(@"Software\PrilaLio\SRS HD Audio Lab");
+            Assert.Equal(((int)Mask.eSRSMode_Game).ToString(), stored.GetValue("LastInputMode"));
         }
 
         [Theory]

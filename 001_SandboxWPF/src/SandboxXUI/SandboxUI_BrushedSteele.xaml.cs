@@ -1131,9 +1131,9 @@ namespace SandboxXUI
 
             long candidateTickPosition = 0;
 
-            // The drag start point and the drag distance are converted with the same scale. Their
-            // comparison chooses how the distance is combined with the offset the drag started
-            // from.
+            // The drag start point and the drag distance are converted with the same scale. On
+            // either side of their comparison, the distance is added to the offset the drag
+            // started from.
             long captureStartInTicks = (long)(captureStart.Y * rangeInTicks);
             long differenceInTicks = (long)(Vector.Y * rangeInTicks);
 
@@ -1146,7 +1146,7 @@ namespace SandboxXUI
             }
             else
             {
-                candidateTickPosition = differenceInTicks - captureStartTickPosition;
+                candidateTickPosition = captureStartTickPosition + differenceInTicks;
             }
 
 
@@ -1154,8 +1154,9 @@ namespace SandboxXUI
             // Continuing the example, 6,000,000 / 200,000 = 30, so the level is 100 - 30 = 70.
             int roundedPercant = 100 - (int)((double)candidateTickPosition / oneokindaPct);
 
-            // SetVolumeSliderPosition drops levels outside 0 to 100, which leaves the knob where
-            // it was.
+            // A drag past either end of the slider holds the level at that end, so the knob and
+            // the listeners get the same level.
+            roundedPercant = Math.Max(0, Math.Min(100, roundedPercant));
             SetVolumeSliderPosition(roundedPercant);
             
 
