@@ -19,7 +19,7 @@ namespace AudioLab.Tests
         {
             // The desktop app and the host share this process, and so its thread pool. Under Mono
             // each of the app's asynchronous calls holds pool threads until the host answers, so
-            // the pool starts every thread it may have at once rather than adding them slowly.
+            // the pool adds threads as they are needed, up to its maximum, without its usual delay.
             int workers, ports;
             ThreadPool.GetMaxThreads(out workers, out ports);
             ThreadPool.SetMinThreads(workers, ports);
