@@ -14,7 +14,7 @@ namespace CaltaVio
         /// clears it.
         /// </summary>
         private static SRSDSPProxyLib.SRSGlobal gsm_Object;
-        private static SRSDSPProxyLib.AudioConfiguration gsm_Object2;
+        private static SRSDSPProxyLib.AudioConfiguration gsm_AudioConfigObject;
         //
         // This is wrapper class for ISRSGlobal interface. Responsibility of this class
         // is to implement ISRSGlobal interface in CaltaVio.Service project. 
@@ -42,14 +42,14 @@ namespace CaltaVio
         {
             get
             {
-                SRSDSPProxyLib.AudioConfiguration audioConfig = gsm_Object2;
+                SRSDSPProxyLib.AudioConfiguration audioConfig = gsm_AudioConfigObject;
                 if (audioConfig != null)
                     return audioConfig;
                 //
                 // Not instantiated yet. Create one.
                 //
                 audioConfig = new SRSDSPProxyLib.AudioConfigurationClass();
-                gsm_Object2 = audioConfig;
+                gsm_AudioConfigObject = audioConfig;
                 return audioConfig;
             }
         }
@@ -76,7 +76,7 @@ namespace CaltaVio
         static void controllerInterface_event_NeedsDriverRelease()
         {
             gsm_Object = null;
-            gsm_Object2 = null;
+            gsm_AudioConfigObject = null;
         }
 
 
