@@ -129,14 +129,12 @@ namespace CaltaVio
         {
             // Level and speaker size are set through the separate TruBass interface that the same
             // COM object implements; the cast throws if that interface is not supported.
-            ISRSTruBass a = (ISRSTruBass)sm_CSIIInterface;
-            a.SetLevel(AudioSession, lVal);
+            ((ISRSTruBass)sm_CSIIInterface).SetLevel(AudioSession, lVal);
         }
 
         public void SetTruBassSpeakerSize(int AudioSession, KSTruBassSize speakerSize)
         {
-            ISRSTruBass a = (ISRSTruBass)sm_CSIIInterface;
-            a.SetSpeakerSize(AudioSession, speakerSize);
+            ((ISRSTruBass)sm_CSIIInterface).SetSpeakerSize(AudioSession, speakerSize);
         }
 
         public void SetRearTruBassEnable(int AudioSession, bool bEnable)

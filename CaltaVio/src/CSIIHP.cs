@@ -209,15 +209,13 @@ namespace CaltaVio
         {
             // The TruBass level and speaker size go through the ISRSTruBass interface on the same
             // object; the cast throws if it is not implemented.
-            ISRSTruBass a = (ISRSTruBass)m_CSIIInterface;
-            a.SetLevel(AudioSession, lVal);
+            ((ISRSTruBass)m_CSIIInterface).SetLevel(AudioSession, lVal);
             return true;
         }
 
         public bool SetTruBassSpeakerSize(int AudioSession, KSTruBassSize speakerSize)
         {
-            ISRSTruBass a = (ISRSTruBass)m_CSIIInterface;
-            a.SetSpeakerSize(AudioSession, speakerSize);
+            ((ISRSTruBass)m_CSIIInterface).SetSpeakerSize(AudioSession, speakerSize);
             return true;
         }
         #endregion

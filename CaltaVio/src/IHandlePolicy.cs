@@ -42,7 +42,7 @@ namespace CaltaVio
                 System.IO.MemoryStream stm = new System.IO.MemoryStream(Properties.Resources.clientaccesspolicy);
                 xml = XElement.Load(System.Xml.XmlReader.Create(stm));
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
                 // Do nothing
             }

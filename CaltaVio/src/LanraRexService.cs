@@ -122,14 +122,14 @@ namespace CaltaVio
 
             if (_timerThreadAntiPiracy == null)
             {
-                _timerThreadAntiPiracy = (ISRS_AntiPiracyEx)new SRS_AntiPiracyClass();
+                _timerThreadAntiPiracy = new SRS_AntiPiracyClass();
             }
 
             _timerThreadAntiPiracy.GetActiveProduct(0, ref ActiveProduct);
 
             if (_timerThreadGlobal == null)
             {
-                _timerThreadGlobal = (SRSDSPProxyLib.SRSGlobal)new SRSGlobalClass();
+                _timerThreadGlobal = new SRSGlobalClass();
             }
 
             // An active product of 0 means none is licensed. The bBypassed flag keeps SetBypass
@@ -172,8 +172,8 @@ namespace CaltaVio
             minor = v.Version.Minor;
             // Build and revision are assigned separately because the output parameter order
             // differs from the Version field order.
-            build = (int)v.Version.Build;
-            revision = (int)v.Version.Revision;
+            build = v.Version.Build;
+            revision = v.Version.Revision;
         }
 
         public bool SetActiveProduct(int lToken)
