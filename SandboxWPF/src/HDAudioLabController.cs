@@ -71,10 +71,11 @@ namespace SandboxWPF
         /// </summary>
         private SRSDSPProxyLib.SRSGlobal m_meterGlobalObj = new SRSGlobalClass ();
         /// <summary>
-        /// Output mode in effect before power-off, so power-on and closing can restore it; 0 means
-        /// no mode has been recorded yet, and power-on then leaves the output unchanged.
+        /// Output mode in effect before power-off, so power-on and closing can restore it;
+        /// eUnknown means no mode has been recorded yet, and power-on then leaves the output
+        /// unchanged.
         /// </summary>
-        protected SRSSettings.SettingMask previousOutputSettingBeforePowerOff = 0;
+        protected SRSSettings.SettingMask previousOutputSettingBeforePowerOff = SRSSettings.SettingMask.eUnknown;
         /// <summary>
         /// True while a licensing dialog is open; Window_Activated and the active-app timer check
         /// it and skip their model calls when it is set.
@@ -339,7 +340,7 @@ namespace SandboxWPF
         void m_view_event_PowerOn (object sender)
         {
             // turn on last output setting
-            if (previousOutputSettingBeforePowerOff != 0)
+            if (previousOutputSettingBeforePowerOff != SRSSettings.SettingMask.eUnknown)
             {
                 m_model.SetOutputMode (previousOutputSettingBeforePowerOff);
                 m_model.ApplyCurrentIOSettings ();

@@ -64,13 +64,13 @@ namespace SandboxWPF {
         private AudioLabService.AP_Status m_authorizationResult;
 
         ///Currently selected Input and Output modes ///////////////////
-        protected SRSSettings.SettingMask CurrentInputMode = 0;
+        protected SRSSettings.SettingMask CurrentInputMode = SRSSettings.SettingMask.eSRSInvalid;
         /// <summary>
         /// Both modes start at zero, and LoadRegistryPreferences sets them to Music and Laptop
         /// before anything else. GetConfigurationParameters uses the pair as the key into
         /// m_ConfigurationMatrix, so the pair must always name an entry that exists there.
         /// </summary>
-        protected SRSSettings.SettingMask CurrentOutputMode = 0;
+        protected SRSSettings.SettingMask CurrentOutputMode = SRSSettings.SettingMask.eSRSInvalid;
 
         ///Currently selected speaker configuration ////////////////////
         protected SpeakerConfig m_SpeakerConfigVal;
@@ -260,7 +260,7 @@ namespace SandboxWPF {
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)50),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)60),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse60Hz),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)1),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
                         new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
                     }),
 
@@ -275,7 +275,7 @@ namespace SandboxWPF {
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)100),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)45),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse300Hz),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)1),  //This isn't used to configure DSP, but it will be set as active when in headphone mode   
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This isn't used to configure DSP, but it will be set as active when in headphone mode   
                         new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
                  }),
 
@@ -290,7 +290,7 @@ namespace SandboxWPF {
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)80),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)65),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse100Hz),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)1),  //This overrides the user's DSP speaker config. Only Stereo speakers can use these settings
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This overrides the user's DSP speaker config. Only Stereo speakers can use these settings
                         new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
                     }),
             });
@@ -316,7 +316,7 @@ namespace SandboxWPF {
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)80),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)60),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse60Hz),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)1),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
                         new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
                     }),
 
@@ -331,7 +331,7 @@ namespace SandboxWPF {
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)85),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)40),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse300Hz),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)1),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
                         new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
                     }),
 
@@ -346,7 +346,7 @@ namespace SandboxWPF {
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)80),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)60),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse100Hz),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)1),  //This overrides the user's DSP speaker config. Only Stereo speakers can use these settings
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This overrides the user's DSP speaker config. Only Stereo speakers can use these settings
                         new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
                     }),
 
@@ -374,7 +374,7 @@ namespace SandboxWPF {
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)100),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)60),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse60Hz),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)1),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
                         new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
                     }),
 
@@ -389,7 +389,7 @@ namespace SandboxWPF {
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)100),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)50),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse300Hz),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)1),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
                         new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
                  }),
 
@@ -404,7 +404,7 @@ namespace SandboxWPF {
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)100),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)70),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse100Hz),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)1),  //This overrides the user's DSP speaker config. Only Stereo speakers can use these settings
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This overrides the user's DSP speaker config. Only Stereo speakers can use these settings
                         new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
                     }),
             });
@@ -1443,8 +1443,8 @@ namespace SandboxWPF {
                                 // from the matrix the stored value becomes 7 too. The clamp isn't
                                 // applied in test mode, and the Music branch below passes the
                                 // value unchanged.
-                                if (setting.Value >= 8) {
-                                    setting.Value = 7;
+                                if (setting.Value >= (int)SRSCSIIWCF.KSTruBassSize.kKS_NumSpeakerSizes) {
+                                    setting.Value = (int)SRSCSIIWCF.KSTruBassSize.kKS_SpeakerLFResponse400Hz;
                                 }
                                 m_CSII.SetTruBassSpeakerSize((SRSCSIIWCF.KSTruBassSize)setting.Value);
                             }
@@ -1460,8 +1460,8 @@ namespace SandboxWPF {
                             {
                                 case SRSSettings.SettingMask.eSRSOutputMode_Headphones:
                                     if (!setting.TestingProcessingInConfiguration) {
-                                        if (setting.Value >= 8) {
-                                            setting.Value = 7;
+                                        if (setting.Value >= (int)ALVOLIN.KSTruBassSize.kKS_NumSpeakerSizes) {
+                                            setting.Value = (int)ALVOLIN.KSTruBassSize.kKS_SpeakerLFResponse400Hz;
                                         }
 
                                         m_CSIIHP.SetTruBassSpeakerSize((ALVOLIN.KSTruBassSize)setting.Value);
@@ -1471,8 +1471,8 @@ namespace SandboxWPF {
                                 case SRSSettings.SettingMask.eSRSOutputMode_Laptop:
                                 case SRSSettings.SettingMask.eSRSOutputMode_Speakers:
                                     if (!setting.TestingProcessingInConfiguration) {
-                                        if (setting.Value >= 8) {
-                                            setting.Value = 7;
+                                        if (setting.Value >= (int)BeldaTro.KSTruBassSize.kKS_NumSpeakerSizes) {
+                                            setting.Value = (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse400Hz;
                                         }
 
                                         m_TruSurround.SetTruBassSpeakerSize((BeldaTro.KSTruBassSize)setting.Value);

@@ -34,7 +34,7 @@ namespace SandboxWPF
             {
                 Storyboard sb = (Storyboard)this.Resources["StartupAnimation"];
                 sb.Stop();
-                sb.Seek(TimeSpan.FromTicks(0));
+                sb.Seek(TimeSpan.Zero);
                 sb.Begin();
             }
         }
