@@ -149,7 +149,6 @@ namespace SandboxXUI
         /// </summary>
         long captureStartTickPosition;
 
-        //Added to support receiving Power Option Change events
         private void ParentWindow_event_PowerModeChange(object sender, PowerModeChangedEventArgs args)
         {
             // Forwards the parent window's notification with this control as the sender.
@@ -250,7 +249,6 @@ namespace SandboxXUI
                 // event is caught, and construction continues.
                 m_controller = new HDAudioLabController(this);
                 m_controller.event_AuthorizationComplete += new HDAudioLabControlerBase.AuthorizationEvent(m_controller_event_AuthorizationComplete);
-                //Added to support receiving Power Option Change events
                 this.ParentWindow.event_PowerModeChange += new HDAudioLabView.PowerEvent(ParentWindow_event_PowerModeChange);
             }
             catch (Exception)
@@ -624,7 +622,6 @@ namespace SandboxXUI
         
         }
 
-        //Moved close up animation into a separate function
         protected bool DoCloseUIAnimation()
         {
             // Returns true only when CloseUI was started; callers treat false as "nothing to wait
