@@ -42,8 +42,7 @@ public partial class App : Application
 
             // HDAL.EXE is looked for in the directory of the executing assembly's first module.
             string fname = Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName;
-            string localpath = Path.GetDirectoryName(fname);
-            info.WorkingDirectory = localpath;
+            info.WorkingDirectory = Path.GetDirectoryName(fname);
 
             info.FileName = "HDAL.EXE";
             info.Arguments = "startservice";            

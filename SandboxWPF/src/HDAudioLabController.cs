@@ -774,8 +774,7 @@ namespace SandboxWPF
         /// </summary>
         void ThreadHop_NotifyAuthComplete (AudioLabService.AP_Status status)
         {
-            Dispatcher dispatcher = Application.Current.Dispatcher;
-            dispatcher.BeginInvoke (new ThreadHopStatus (InvokeStatusDispatch), status);
+            Application.Current.Dispatcher.BeginInvoke (new ThreadHopStatus (InvokeStatusDispatch), status);
         }
         private delegate void ThreadHopStatus (AudioLabService.AP_Status status);
 
@@ -893,10 +892,9 @@ namespace SandboxWPF
             foreach (int val in values)
                 Total += val;
 
-            int Average = (int)(Total / values.Count ());
+            int Average = Total / values.Count ();
 
-            PeakMeterDispatch uiUpdate = new PeakMeterDispatch (m_PeakMeterThread_event_NewMeterLevel);
-            Application.Current.Dispatcher.Invoke (uiUpdate, Average);
+            Application.Current.Dispatcher.Invoke (new PeakMeterDispatch (m_PeakMeterThread_event_NewMeterLevel), Average);
         }
 
 
@@ -911,7 +909,7 @@ namespace SandboxWPF
             double multiplier = 1.0 / 32767.0;
             double value = (double)PeakValue;
 
-            double opacityValue = (double)(multiplier * (double)value);
+            double opacityValue = multiplier * value;
 
             opacityValue *= 6.0f;
             if (opacityValue < 0.2) // min value

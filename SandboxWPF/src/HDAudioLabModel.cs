@@ -246,52 +246,52 @@ namespace SandboxWPF {
                 new SRSSubConfiguration[]{ 
                       //Bypass
                     new SRSSubConfiguration(SRSSettings.SettingMask.eSRSOutputMode_Bypass, new List<SRSSettings> { 
-                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)1), 
+                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, 1), 
                     }),
 
                     //Movie_Headphone
                     new SRSSubConfiguration(SRSSettings.SettingMask.eSRSOutputMode_Headphones, new List<SRSSettings> { 
-                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Movie, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Headphones, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, (int)50),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, (int)10),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, (int)20),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)50),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)60),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Movie, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Headphones, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, 50),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, 10),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, 20),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, 50),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, 60),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse60Hz),
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
-                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
+                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, 0),    //This overrides the Bypass to false
                     }),
 
                     //Movie_Laptop
                     new SRSSubConfiguration(SRSSettings.SettingMask.eSRSOutputMode_Laptop, new List<SRSSettings> { 
-                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Movie, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Laptop, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, (int)80),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, (int)30),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, (int)40),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)100),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)45),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Movie, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Laptop, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, 80),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, 30),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, 40),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, 100),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, 45),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse300Hz),
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This isn't used to configure DSP, but it will be set as active when in headphone mode   
-                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
+                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, 0),    //This overrides the Bypass to false
                  }),
 
                  //Movie_Speakers
                     new SRSSubConfiguration(SRSSettings.SettingMask.eSRSOutputMode_Speakers, new List<SRSSettings> { 
-                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Movie, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Speakers, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, (int)50),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, (int)30),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, (int)55),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)80),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)65),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Movie, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Speakers, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, 50),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, 30),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, 55),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, 80),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, 65),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse100Hz),
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This overrides the user's DSP speaker config. Only Stereo speakers can use these settings
-                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
+                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, 0),    //This overrides the Bypass to false
                     }),
             });
 
@@ -302,52 +302,52 @@ namespace SandboxWPF {
                 new SRSSubConfiguration[]{ 
                       //Bypass
                     new SRSSubConfiguration(SRSSettings.SettingMask.eSRSOutputMode_Bypass, new List<SRSSettings> { 
-                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)1), 
+                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, 1), 
                     }),
 
                     //Music_Headphone
                     new SRSSubConfiguration(SRSSettings.SettingMask.eSRSOutputMode_Headphones, new List<SRSSettings> { 
-                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Music, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Headphones, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, (int)60),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, (int)20),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, (int)30),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, (int)50),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)80),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)60),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Music, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Headphones, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, 60),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, 20),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, 30),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, 50),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, 80),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, 60),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse60Hz),
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
-                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
+                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, 0),    //This overrides the Bypass to false
                     }),
 
                     //Music_Laptop
                     new SRSSubConfiguration(SRSSettings.SettingMask.eSRSOutputMode_Laptop, new List<SRSSettings> { 
-                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Music, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Laptop, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, (int)60),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, (int)20),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, (int)30),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, (int)50),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)85),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)40),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Music, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Laptop, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, 60),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, 20),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, 30),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, 50),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, 85),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, 40),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse300Hz),
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
-                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
+                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, 0),    //This overrides the Bypass to false
                     }),
 
                     //Music Speakers
                     new SRSSubConfiguration(SRSSettings.SettingMask.eSRSOutputMode_Speakers, new List<SRSSettings> { 
-                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Music, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Speakers, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, (int)60),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, (int)40),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, (int)50),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, (int)50),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)80),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)60),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Music, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Speakers, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, 60),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, 40),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, 50),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, 50),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, 80),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, 60),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse100Hz),
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This overrides the user's DSP speaker config. Only Stereo speakers can use these settings
-                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
+                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, 0),    //This overrides the Bypass to false
                     }),
 
             });
@@ -360,52 +360,52 @@ namespace SandboxWPF {
                 new SRSSubConfiguration[]{ 
                       //Bypass
                     new SRSSubConfiguration(SRSSettings.SettingMask.eSRSOutputMode_Bypass, new List<SRSSettings> { 
-                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)1), 
+                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, 1), 
                     }),
 
                     //Game_Headphone
                     new SRSSubConfiguration(SRSSettings.SettingMask.eSRSOutputMode_Headphones, new List<SRSSettings> { 
-                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Game, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Headphones, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, (int)50),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, (int)15),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, (int)30),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)100),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)60),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Game, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Headphones, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, 50),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, 15),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, 30),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, 100),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, 60),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse60Hz),
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
-                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
+                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, 0),    //This overrides the Bypass to false
                     }),
 
                     //Game_Laptop
                     new SRSSubConfiguration(SRSSettings.SettingMask.eSRSOutputMode_Laptop, new List<SRSSettings> { 
-                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Game, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Laptop, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, (int)100),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, (int)40),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, (int)50),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)100),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)50),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Game, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Laptop, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, 100),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, 40),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, 50),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, 100),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, 50),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse300Hz),
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This isn't used to configure DSP, but it will be set as active when in headphone mode
-                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
+                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, 0),    //This overrides the Bypass to false
                  }),
 
                  //Game_Speakers
                     new SRSSubConfiguration(SRSSettings.SettingMask.eSRSOutputMode_Speakers, new List<SRSSettings> { 
-                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Game, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Speakers, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, (int)20),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, (int)40),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, (int)55),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, (int)0),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, (int)100),
-                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, (int)70),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSMode_Game, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSOutputMode_Speakers, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRS3DCenterLevel, 20),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSDefinitionLevel, 40),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSFocusLevel, 55),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSLimiterLevel, 0),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSSpaceLevel, 100),
+                        new SRSSettings(SRSSettings.SettingMask.eSRSTruBassLevel, 70),
                         new SRSSettings(SRSSettings.SettingMask.eSRSTruBassSpeakerSize, (int)BeldaTro.KSTruBassSize.kKS_SpeakerLFResponse100Hz),
                         new SRSSettings(SRSSettings.SettingMask.eSRSSpeakerConfig, (int)SpeakerConfig.eSpeaker_2_0),  //This overrides the user's DSP speaker config. Only Stereo speakers can use these settings
-                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, (int)0),    //This overrides the Bypass to false
+                        new SRSSettings(SRSSettings.SettingMask.eSRSBypass, 0),    //This overrides the Bypass to false
                     }),
             });
 
@@ -484,8 +484,7 @@ namespace SandboxWPF {
                 // ReadOuterXml returns the current element's full markup and leaves the reader on
                 // the following node. Each pass therefore consumes one mode element and ends on
                 // the next. The second Read above placed the reader on the first of them.
-                SRSModeConfiguration newEntry = SRSModeConfiguration.FromXML(xmlReader.ReadOuterXml());
-                ReturnValue[i] = newEntry;
+                ReturnValue[i] = SRSModeConfiguration.FromXML(xmlReader.ReadOuterXml());
             }
 
             return ReturnValue;

@@ -71,10 +71,9 @@ public partial class HDAudioLabWindow : Window, IHDAudioLabWindow
             IntPtr ip = OpenEvent(0x00100000, false, "Global\\SRSHDAL");
             if (ip.ToInt32() == 0)
             {
-                IntPtr nullPtr = IntPtr.Zero;
                 // The returned handle is never closed, so the named event exists until this
                 // process exits and keeps later instances out for that long.
-                CreateEvent(nullPtr, false, true, "Global\\SRSHDAL");
+                CreateEvent(IntPtr.Zero, false, true, "Global\\SRSHDAL");
             }
             else
             {

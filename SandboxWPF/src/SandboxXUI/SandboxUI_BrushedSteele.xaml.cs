@@ -302,8 +302,7 @@ namespace SandboxXUI
             if (i >= CultureCode.Length)
             {
                 i = 0; // reset
-                String lCode = System.Globalization.CultureInfo.CurrentUICulture.Name;
-                String lang = lCode;
+                String lang = System.Globalization.CultureInfo.CurrentUICulture.Name;
                 // Split always returns at least one element, so lsplit[0] is the whole name when
                 // the name contains no '-'.
                 String[] lsplit = lang.Split('-');
@@ -994,9 +993,7 @@ namespace SandboxXUI
         {
             // Reads the last completed transition. Hit testing on the button is off while a power
             // storyboard runs, so power toggles can't overlap.
-            bool onoff = this.powerON;
-
-            if (onoff == true)
+            if (this.powerON == true)
             {
                 DoPowerOff();
             }
@@ -1046,8 +1043,7 @@ namespace SandboxXUI
                 // The cast throws InvalidCastException if the application's first window doesn't
                 // implement IHDAudioLabWindow. The constructor's use of this property sits inside
                 // its try block.
-                IHDAudioLabWindow test = ((IHDAudioLabWindow)(System.Windows.Application.Current.Windows[0]));
-                return test;
+                return (IHDAudioLabWindow)System.Windows.Application.Current.Windows[0];
             }
         }
 
@@ -1070,8 +1066,7 @@ namespace SandboxXUI
             m_controller.PauseVolumeTimer(true);
             e.Handled = true;
 
-            IInputElement screen = (IInputElement)sender;
-            Point relative = e.MouseDevice.GetPosition(screen);
+            Point relative = e.MouseDevice.GetPosition((IInputElement)sender);
 
             // Positions are kept in screen coordinates, so the knob moving under the pointer
             // doesn't shift the reference point.
@@ -1166,8 +1161,7 @@ namespace SandboxXUI
         private void OnClickedHelp(object sender, RoutedEventArgs e)
         {
  
-            System.Windows.Forms.HelpNavigator navOption = new System.Windows.Forms.HelpNavigator();
-            navOption = System.Windows.Forms.HelpNavigator.Topic;
+            System.Windows.Forms.HelpNavigator navOption = System.Windows.Forms.HelpNavigator.Topic;
             // Opens the help file at the topic for the language chosen at construction. The null
             // parent gives the help window no owning control.
             System.Windows.Forms.Help.ShowHelp(null, "SRS_HDAL.chm", navOption, helptopic[langIndex]);
