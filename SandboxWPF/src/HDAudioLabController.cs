@@ -48,7 +48,7 @@ namespace SandboxWPF
         /// Peak-meter poll, set to 50 ms in the constructor; started on power-on and restore,
         /// stopped on power-off, minimize and close.
         /// </summary>
-        private Timer m_Timer = new Timer ();
+        private Timer m_MeterTimer = new Timer ();
         /// <summary>
         /// Master-volume poll, set to 250 ms; first started once authorization completes with any
         /// status other than NoService.
@@ -126,9 +126,9 @@ namespace SandboxWPF
 
             m_view.ParentWindow.Window.Activated += new EventHandler (Window_Activated);
 
-            m_Timer.Interval = 50;
-            m_Timer.Elapsed += new ElapsedEventHandler (m_Timer_Elapsed);
-            m_Timer.Stop ();
+            m_MeterTimer.Interval = 50;
+            m_MeterTimer.Elapsed += new ElapsedEventHandler (m_MeterTimer_Elapsed);
+            m_MeterTimer.Stop ();
 
             m_VolumeTimer.Interval = 250;
             m_VolumeTimer.Elapsed += new ElapsedEventHandler (m_VolumeTimer_Elapsed);
@@ -261,7 +261,7 @@ namespace SandboxWPF
         /// </summary>
         void m_view_event_Restoring (object sender, Window window)
         {
-            m_Timer.Start ();
+            m_MeterTimer.Start ();
             m_VolumeTimer.Start ();
             UpdateUIWithCurrentSettings ();
         }
@@ -272,7 +272,7 @@ namespace SandboxWPF
         /// </summary>
         void m_view_event_Minimizing (object sender, Window window)
         {
-            m_Timer.Stop ();
+            m_MeterTimer.Stop ();
             m_VolumeTimer.Stop ();
 
             SetProcessWorkingSetSize (System.Diagnostics.Process.GetCurrentProcess ().Handle, -1, -1);
@@ -317,7 +317,7 @@ namespace SandboxWPF
         /// </summary>
         void ParentWindow_Closing (object sender, CancelEventArgs e)
         {
-            m_Timer.Stop ();
+            m_MeterTimer.Stop ();
             m_VolumeTimer.Stop ();
             m_ActiveAppTimer.Stop ();
             m_model.CloseSession ();
@@ -346,7 +346,7 @@ namespace SandboxWPF
                 m_model.ApplyCurrentIOSettings ();
             }
 
-            m_Timer.Start ();
+            m_MeterTimer.Start ();
         }
 
         /// <summary>
@@ -380,7 +380,7 @@ namespace SandboxWPF
         /// </summary>
         void m_view_event_PowerOff (object sender)
         {
-            m_Timer.Stop ();
+            m_MeterTimer.Stop ();
             previousOutputSettingBeforePowerOff = m_model.GetOutputMode ();
             m_model.SetOutputMode (SRSSettings.SettingMask.eSRSBypass);
             m_model.ApplyCurrentIOSettings ();
@@ -880,7 +880,7 @@ namespace SandboxWPF
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        void m_Timer_Elapsed (object sender, ElapsedEventArgs e)
+        void m_MeterTimer_Elapsed (object sender, ElapsedEventArgs e)
         {
             // Reads 8 channel peaks and averages them with integer division. For example, a total
             // of 8010 gives 8010 / 8 = 1001. The average is then applied on the UI thread with a

@@ -511,10 +511,10 @@ namespace SandboxWPF {
                 
 
                 //Open the registry key
-                Microsoft.Win32.RegistryKey rkLocalMachine = Microsoft.Win32.Registry.CurrentUser;
+                Microsoft.Win32.RegistryKey rkCurrentUser = Microsoft.Win32.Registry.CurrentUser;
                 // Opened writable because a successful load rewrites IsFirstRun and the defaults
                 // path may create keys. Both opens are under HKEY_CURRENT_USER.
-                Microsoft.Win32.RegistryKey rk = rkLocalMachine.OpenSubKey("Software", true);
+                Microsoft.Win32.RegistryKey rk = rkCurrentUser.OpenSubKey("Software", true);
                 // Null when the vendor key has never been created, which sends control straight to
                 // the defaults block below.
                 Microsoft.Win32.RegistryKey PrilaLio = rk.OpenSubKey("PrilaLio", true);
@@ -762,10 +762,10 @@ namespace SandboxWPF {
         protected void SetStartAtBootRegEntry(bool bStartAtBoot)
         {
             //Write to the registry and update the start-at-boot preference
-            Microsoft.Win32.RegistryKey LocalMachineRootKey = Registry.CurrentUser;
+            Microsoft.Win32.RegistryKey currentUserRootKey = Registry.CurrentUser;
             // An entry in the per-user Run key makes Windows start the program at logon. The key
             // is opened writable and assumed to exist.
-            Microsoft.Win32.RegistryKey rkRunKey = LocalMachineRootKey.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
+            Microsoft.Win32.RegistryKey rkRunKey = currentUserRootKey.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
             // The command is the path of the module that holds this class, quoted so spaces
             // survive, followed by the auto argument. For a module at C:\Program\Lab.exe it
             // becomes "C:\Program\Lab.exe" auto.
@@ -785,10 +785,10 @@ namespace SandboxWPF {
         public void SaveRegistryPreferences()
         {
             //Write to the registry
-            Microsoft.Win32.RegistryKey LocalMachineRootKey = Registry.CurrentUser;
+            Microsoft.Win32.RegistryKey currentUserRootKey = Registry.CurrentUser;
             
             //Open the base key
-            Microsoft.Win32.RegistryKey SoftwareKey = LocalMachineRootKey.OpenSubKey(@"Software", true);
+            Microsoft.Win32.RegistryKey SoftwareKey = currentUserRootKey.OpenSubKey(@"Software", true);
             // There is no null check, so the vendor key must exist; the defaults path in
             // LoadRegistryPreferences creates it. If it is missing, the next line throws
             // NullReferenceException and nothing is saved.
@@ -953,12 +953,12 @@ namespace SandboxWPF {
         {
             //Modode must be set first, because Processing is based on the mode (Each Output Configuration calls a processor to set up high level settings,
             //and then it calls each separte setting)
-            List<SRSSettings> tempList = GetConfigurationParameters(inputMode, outputMode);
+            List<SRSSettings> matrixParams = GetConfigurationParameters(inputMode, outputMode);
 
             // A shallow copy lets entries be removed below without altering the matrix list; the
             // SRSSettings objects themselves are still shared.
             List<SRSSettings> configParams = new List<SRSSettings>();
-            foreach(SRSSettings curSetting in tempList) {
+            foreach(SRSSettings curSetting in matrixParams) {
                 configParams.Add(curSetting);
             }
             
@@ -998,8 +998,8 @@ namespace SandboxWPF {
             //Fire the event for any listeners
             if(m_NewIOModeSettingsHandler != null)
             {
-                // Listeners receive tempList, the live matrix list, not the trimmed copy.
-                m_NewIOModeSettingsHandler(this, tempList);
+                // Listeners receive matrixParams, the live matrix list, not the trimmed copy.
+                m_NewIOModeSettingsHandler(this, matrixParams);
             }
         }
 
@@ -1641,8 +1641,8 @@ namespace SandboxWPF {
             const uint TOKEN_QUERY = 0x0008;
             bool fIsElevated = false;
             SafeTokenHandle hToken = null;
-            int cbTokenIL = 0;
-            IntPtr pTokenIL = IntPtr.Zero;
+            int cbTokenElevation = 0;
+            IntPtr pTokenElevation = IntPtr.Zero;
 
             try
             {
@@ -1653,16 +1653,16 @@ namespace SandboxWPF {
                     throw new Win32Exception(Marshal.GetLastWin32Error());
                 }
 
-                cbTokenIL = Marshal.SizeOf(typeof(TOKEN_ELEVATION));
-                    pTokenIL = Marshal.AllocHGlobal(cbTokenIL);
-                if (pTokenIL == IntPtr.Zero)
+                cbTokenElevation = Marshal.SizeOf(typeof(TOKEN_ELEVATION));
+                    pTokenElevation = Marshal.AllocHGlobal(cbTokenElevation);
+                if (pTokenElevation == IntPtr.Zero)
                 {
                     throw new Win32Exception(Marshal.GetLastWin32Error());
                 }
 
             // Retrieve the token information in a TOKEN_ELEVATION structure.
             if (!NativeMethod.GetTokenInformation(hToken,
-                        TOKEN_INFORMATION_CLASS.TokenElevation, pTokenIL, cbTokenIL, out cbTokenIL))
+                        TOKEN_INFORMATION_CLASS.TokenElevation, pTokenElevation, cbTokenElevation, out cbTokenElevation))
 
                 {
                     throw new Win32Exception(Marshal.GetLastWin32Error());
@@ -1670,7 +1670,7 @@ namespace SandboxWPF {
 
                 // Marshal the TOKEN_ELEVATION struct from native to .NET object.
                 TOKEN_ELEVATION elevation = (TOKEN_ELEVATION)Marshal.PtrToStructure(
-                    pTokenIL, typeof(TOKEN_ELEVATION));
+                    pTokenElevation, typeof(TOKEN_ELEVATION));
 
                 // TOKEN_ELEVATION.TokenIsElevated is a non-zero value if the token has elevated privileges
                 fIsElevated = (elevation.TokenIsElevated != 0);
@@ -1685,11 +1685,11 @@ namespace SandboxWPF {
                     hToken = null;
                 }
 
-                if (pTokenIL != IntPtr.Zero)
+                if (pTokenElevation != IntPtr.Zero)
                 {
-                    Marshal.FreeHGlobal(pTokenIL);
-                    pTokenIL = IntPtr.Zero;
-                    cbTokenIL = 0;
+                    Marshal.FreeHGlobal(pTokenElevation);
+                    pTokenElevation = IntPtr.Zero;
+                    cbTokenElevation = 0;
                 }
             }
             // Return TOKEN_ELEVATION_TYPE

@@ -14,7 +14,7 @@ namespace SandboxWPF
         /// <summary>
         /// The device selected when the dialog opened; choosing another one needs a restart.
         /// </summary>
-        private readonly int m_InitialDevice;
+        private readonly int m_InitialDeviceIndex;
 
         public OptionsUI(DeviceList compatibleDevices, string defaultAudioDevice, bool bLoadAtStartup, bool bPlayAnimation, bool bPlaySounds)
         {
@@ -28,7 +28,7 @@ namespace SandboxWPF
                 if (string.Equals(device.DeviceName, defaultAudioDevice, StringComparison.OrdinalIgnoreCase))
                     combo_DeviceList.SelectedIndex = i;
             }
-            m_InitialDevice = combo_DeviceList.SelectedIndex;
+            m_InitialDeviceIndex = combo_DeviceList.SelectedIndex;
 
             check_LoadAtStartup.IsChecked = bLoadAtStartup;
             check_PlayAnimation.IsChecked = bPlayAnimation;
@@ -49,7 +49,7 @@ namespace SandboxWPF
 
         public bool RequiresRestart
         {
-            get { return combo_DeviceList.SelectedIndex != m_InitialDevice; }
+            get { return combo_DeviceList.SelectedIndex != m_InitialDeviceIndex; }
         }
 
         private void OnChanged(object sender, RoutedEventArgs e)

@@ -61,13 +61,13 @@ namespace SandboxWPF
 
         public void SetSpeakerConfig(SRSGlobalWCF.SRS_SPEAKER_CONFIG mode)
         {
-            m_Client.SetSpeakerConfigCompleted += new EventHandler<AsyncCompletedEventArgs>(m_Client_SetSpeakerModeCompleted);
+            m_Client.SetSpeakerConfigCompleted += new EventHandler<AsyncCompletedEventArgs>(m_Client_SetSpeakerConfigCompleted);
             m_Client.SetSpeakerConfigAsync(AudioSession, mode);
         }
 
-        void m_Client_SetSpeakerModeCompleted(object sender, AsyncCompletedEventArgs e)
+        void m_Client_SetSpeakerConfigCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            m_Client.SetSpeakerConfigCompleted -= new EventHandler<AsyncCompletedEventArgs>(m_Client_SetSpeakerModeCompleted);
+            m_Client.SetSpeakerConfigCompleted -= new EventHandler<AsyncCompletedEventArgs>(m_Client_SetSpeakerConfigCompleted);
         }
 
         public void SetSourceMode(SRSGlobalWCF.SRSSourceMode mode)
@@ -103,9 +103,9 @@ namespace SandboxWPF
             {
                 string xmlInput = m_Client.GetSRSCompatibleDevices();
 
-                DeviceList copy = new DeviceList();
-                copy.FromXML(xmlInput);
-                return copy;
+                DeviceList devices = new DeviceList();
+                devices.FromXML(xmlInput);
+                return devices;
 
             }
             catch (Exception ex)

@@ -78,11 +78,11 @@ namespace SandboxWPF
         }
 
         /// <summary>
-        /// sender is compared by reference with each highlight image. The matching image is shown
-        /// and its layout is stored, and every other image is hidden, so at most one highlight is
-        /// visible after the call.
+        /// highlight is compared by reference with each highlight image. The matching image is
+        /// shown and its layout is stored, and every other image is hidden, so at most one
+        /// highlight is visible after the call.
         /// </summary>
-        private void SetSelectHighlight(object sender, bool bSendEvent)
+        private void SetSelectHighlight(object highlight, bool bSendEvent)
         {
             foreach (SpeakerDict kV in new SpeakerDict[]{ new SpeakerDict(SpeakerConfig.eSpeaker_2_0, highlight_2_0),
                                                          new SpeakerDict(SpeakerConfig.eSpeaker_2_1, highlight_2_1),
@@ -90,7 +90,7 @@ namespace SandboxWPF
                                                          new SpeakerDict(SpeakerConfig.eSpeaker_7_1, highlight_7_1)})
             {
                 // disable unselected
-                if (sender == kV.uiElement)
+                if (highlight == kV.uiElement)
                 {
                     kV.uiElement.Visibility = System.Windows.Visibility.Visible;
                     SelectedSpeakerConfig = kV.config;

@@ -566,8 +566,8 @@ namespace SandboxXUI
             // For example, two seconds is 20,000,000 ticks. Long division by 100 gives 200,000
             // ticks per percent, so level 75 inverts to 25 and lands at 5,000,000 ticks, half a
             // second into the storyboard.
-            double fulldurationInTicks = storyboardDuration.TimeSpan.Ticks / 100;
-            this.currentTickPosition = (int) (fulldurationInTicks * inverted);
+            double ticksPerPercent = storyboardDuration.TimeSpan.Ticks / 100;
+            this.currentTickPosition = (int) (ticksPerPercent * inverted);
 
             TimeSpan tickSpan = TimeSpan.FromTicks(this.currentTickPosition);
             // Seek followed by Pause holds the knob at this offset. currentTickPosition is also
@@ -1105,7 +1105,7 @@ namespace SandboxXUI
        
         private void OnNewDragPosition(object sender, MouseEventArgs e)
         {
-            UIElement theParent = (UIElement)sender;
+            UIElement knob = (UIElement)sender;
             e.Handled = true;
 
             Duration storyboardDuration = VolumeSliderDuration();
@@ -1114,12 +1114,11 @@ namespace SandboxXUI
             // 20,000,000 / 200 = 100,000 ticks per unit.
             double rangeInTicks = storyboardDuration.TimeSpan.Ticks / (volumeSliderPath.Height);
 
-            IInputElement parentScreen = (IInputElement)sender;
-            Point parentRelative = e.MouseDevice.GetPosition(parentScreen);
+            Point relative = e.MouseDevice.GetPosition((IInputElement)sender);
 
-            Point parentAbsoluteScreen = theParent.PointToScreen(parentRelative);
+            Point absolute = knob.PointToScreen(relative);
 
-            Vector Vector = parentAbsoluteScreen - this.captureStart;
+            Vector dragDelta = absolute - this.captureStart;
 
             long candidateTickPosition = 0;
 
@@ -1127,7 +1126,7 @@ namespace SandboxXUI
             // either side of their comparison, the distance is added to the offset the drag
             // started from.
             long captureStartInTicks = (long)(captureStart.Y * rangeInTicks);
-            long differenceInTicks = (long)(Vector.Y * rangeInTicks);
+            long differenceInTicks = (long)(dragDelta.Y * rangeInTicks);
 
             if (differenceInTicks < captureStartInTicks)
             {
@@ -1142,18 +1141,18 @@ namespace SandboxXUI
             }
 
 
-            double oneokindaPct = (storyboardDuration.TimeSpan.Ticks / 100);
+            double ticksPerPercent = (storyboardDuration.TimeSpan.Ticks / 100);
             // Continuing the example, 6,000,000 / 200,000 = 30, so the level is 100 - 30 = 70.
-            int roundedPercant = 100 - (int)((double)candidateTickPosition / oneokindaPct);
+            int level = 100 - (int)((double)candidateTickPosition / ticksPerPercent);
 
             // A drag past either end of the slider holds the level at that end, so the knob and
             // the listeners get the same level.
-            roundedPercant = Math.Max(0, Math.Min(100, roundedPercant));
-            SetVolumeSliderPosition(roundedPercant);
+            level = Math.Max(0, Math.Min(100, level));
+            SetVolumeSliderPosition(level);
             
 
             if (event_Volume != null)
-                event_Volume(this, roundedPercant);
+                event_Volume(this, level);
             
         }
         #endregion
